@@ -3,8 +3,7 @@ using System.Collections.Generic;
 namespace Teldalix.GuestXr.Api
 {
     /// <summary>
-    /// Payload that fades a named light to a new intensity; it has no readers, so receivers must
-    /// read the keys themselves.
+    /// Payload that fades a named light to a new intensity over fadeTime.
     /// </summary>
     public class ChangeLightIntensityEventData : PunEventData
     {
@@ -25,5 +24,17 @@ namespace Teldalix.GuestXr.Api
         }
 
         public ChangeLightIntensityEventData(object data) : base(data) { }
+        public string LightName
+        {
+            get { return Get<string>(light_name); }
+        }
+        public float Intensity
+        {
+            get { return Get<float>(intensity); }
+        }
+        public float FadeTime
+        {
+            get { return Get<float>(fade_time); }
+        }
     }
 }

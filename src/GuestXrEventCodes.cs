@@ -12,11 +12,7 @@ namespace Teldalix.GuestXr.Api
         public const byte QuestionnaireDeployer_QuestionnaireInstantiationEventCode = 3;
         public const byte ChangeAvatarEventCode = 4;
         public const byte ChangeLightColorEventCode = 5;
-        /// <summary>
-        /// Shares value 5 with ChangeLightColorEventCode, so a receiver cannot tell the two apart
-        /// by code alone.
-        /// </summary>
-        public const byte ChangeLightIntensityEventCode = 5;
+        public const byte ChangeLightIntensityEventCode = 27;
         public const byte PlayerInfoRequestEventCode = 6;
         public const byte Recorder_StartAudioRecordingEventCode = 7;
         public const byte Recorder_StopAudioRecordingEventCode = 8;
