@@ -9,13 +9,18 @@ using Xunit;
 
 public class EventDataTests
 {
+    private static void AssertTransformOneToSeven(TransformEventData e)
+    {
+        Assert.Equal(new[] { 1f, 2f, 3f, 4f, 5f, 6f, 7f }, new[] { e.PositionX, e.PositionY, e.PositionZ, e.RotationX, e.RotationY, e.RotationZ, e.RotationW });
+    }
+
     [Fact]
     public void DeployAgent()
     {
         object data = DeployAgentEventData.ToDeployAgentData("agent", "avatar", "anim", 2, "anchor", 1f, 2f, 3f, 4f, 5f, 6f, 7f);
         var e = PunEventData.FromData<DeployAgentEventData>(data);
         Assert.Equal(("agent", "avatar", "anim", 2, "anchor"), (e.AgentId, e.AvatarId, e.AnimId, e.PlaybackMode, e.AnchorId));
-        Assert.Equal(new[] { 1f, 2f, 3f, 4f, 5f, 6f, 7f }, new[] { e.PositionX, e.PositionY, e.PositionZ, e.RotationX, e.RotationY, e.RotationZ, e.RotationW });
+        AssertTransformOneToSeven(e);
     }
 
     [Fact]
@@ -24,7 +29,7 @@ public class EventDataTests
         object data = InstantiateAgentLocallyEventData.ToSetAgentData(1001, "agent", "avatar", "anim", 1, "anchor", 1f, 2f, 3f, 4f, 5f, 6f, 7f);
         var e = PunEventData.FromData<InstantiateAgentLocallyEventData>(data);
         Assert.Equal((1001, "agent", "avatar", "anim", 1, "anchor"), (e.PhotonView, e.AgentId, e.AvatarId, e.AnimId, e.PlaybackMode, e.AnchorId));
-        Assert.Equal(new[] { 1f, 2f, 3f, 4f, 5f, 6f, 7f }, new[] { e.PositionX, e.PositionY, e.PositionZ, e.RotationX, e.RotationY, e.RotationZ, e.RotationW });
+        AssertTransformOneToSeven(e);
     }
 
     [Fact]
@@ -32,7 +37,7 @@ public class EventDataTests
     {
         var e = PunEventData.FromData<MoveAgentEventData>(MoveAgentEventData.ToMoveAgentEventData("agent", 1f, 2f, 3f, 4f, 5f, 6f, 7f));
         Assert.Equal("agent", e.AgentId);
-        Assert.Equal(new[] { 1f, 2f, 3f, 4f, 5f, 6f, 7f }, new[] { e.PositionX, e.PositionY, e.PositionZ, e.RotationX, e.RotationY, e.RotationZ, e.RotationW });
+        AssertTransformOneToSeven(e);
     }
 
     [Fact]
