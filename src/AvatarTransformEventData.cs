@@ -23,7 +23,7 @@ namespace Teldalix.GuestXr.Api
         /// </summary>
         public static object ToSetTransformData(string avatarId)
         {
-            var data = new Dictionary<object, object>()
+            return new Dictionary<object, object>()
             {
                 { avatar_id, avatarId },
                 { head_position, new float[3] },
@@ -35,7 +35,6 @@ namespace Teldalix.GuestXr.Api
                 { left_hand_rotation, new float[4] },
                 { right_hand_rotation, new float[4] }
             };
-            return data;
         }
         /// <summary>
         /// Returns the live backing dictionary, not a copy, so changes made by the caller show up
